@@ -2,22 +2,6 @@ using System;
 
 namespace OrleansDashboard
 {
-    public class SimpleGrainStatisticCounter
-    {
-        public int ActivationCount { get; set; }
-        public double CallsPerSecond { get; set; }
-        public string GrainType { get; set; }
-        public string SiloAddress { get; set; }
-        public double TotalAwaitTime { get; set; }
-        public long TotalCalls { get; set; }
-        public long TotalExceptions { get; set; }
-        /// <summary>
-        /// Typed as object, so whatever value is assigned here is carried as is; code reading it
-        /// must check the runtime type before using it as a number.
-        /// </summary>
-        public object TotalSeconds { get; set; }
-    }
-
     public class ReminderResponse
     {
         /// <summary>
@@ -25,15 +9,6 @@ namespace OrleansDashboard
         /// </summary>
         public int Count { get; set; }
         public ReminderInfo[] Reminders { get; set; }
-    }
-
-    public class ReminderInfo
-    {
-        public string GrainReference { get; set; }
-        public string Name { get; set; }
-        public TimeSpan Period { get; set; }
-        public string PrimaryKey { get; set; }
-        public DateTime StartAt { get; set; }
     }
 
     public class StatCounter

@@ -34,7 +34,7 @@ namespace OrleansGeneratedCode
             // Each grain class placed in Classes becomes known to the runtime's grain type
             // registry at startup; a class left out of this list cannot be activated, even if its
             // assembly is loaded.
-            feature.Classes.Add(new Orleans.Metadata.GrainClassMetadata(typeof(global::OrleansDashboard.Metrics.Grains.SiloGrain)));
+            feature.Classes.Add(new Orleans.Metadata.GrainClassMetadata(typeof(global::OrleansDashboard.SiloGrain)));
             // Order of these calls carries no meaning, since each adds one independent entry, but
             // adding the same type twice would register a duplicate entry.
             feature.Classes.Add(new Orleans.Metadata.GrainClassMetadata(typeof(global::OrleansDashboard.DashboardGrain)));
@@ -42,6 +42,8 @@ namespace OrleansGeneratedCode
             // interfaces of its own.
             feature.Classes.Add(new Orleans.Metadata.GrainClassMetadata(typeof(global::OrleansDashboard.DashboardRemindersGrain)));
         }
+
+        public void Populate(Orleans.Serialization.SerializerFeature feature) => new OrleansCodeGenb39fd5146eFeaturePopulator().Populate(feature);
     }
 }
 #pragma warning restore 162

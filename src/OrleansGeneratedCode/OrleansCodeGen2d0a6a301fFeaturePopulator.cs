@@ -13,7 +13,6 @@ namespace OrleansGeneratedCode
     using global::System.Threading.Tasks;
     using global::Microsoft.Extensions.DependencyInjection;
     using global::Orleans;
-    using global::Orleans.Async;
     using global::Orleans.CodeGeneration;
     using global::Orleans.Metadata;
     using global::Orleans.Runtime;
@@ -31,10 +30,12 @@ namespace OrleansGeneratedCode
         }
 
         public void Populate(GrainClassFeature feature) {
-            feature.Classes.Add(new GrainClassMetadata(typeof(global::OrleansDashboard.Metrics.Grains.SiloGrain)));
+            feature.Classes.Add(new GrainClassMetadata(typeof(global::OrleansDashboard.SiloGrain)));
             feature.Classes.Add(new GrainClassMetadata(typeof(global::OrleansDashboard.DashboardGrain)));
             feature.Classes.Add(new GrainClassMetadata(typeof(global::OrleansDashboard.DashboardRemindersGrain)));
         }
+
+        public void Populate(SerializerFeature feature) => new OrleansCodeGenb39fd5146eFeaturePopulator().Populate(feature);
     }
 }
 #pragma warning restore 1591

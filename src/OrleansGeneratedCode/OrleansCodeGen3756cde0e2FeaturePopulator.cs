@@ -8,7 +8,6 @@
 namespace OrleansGeneratedCode
 {
     using global::Orleans;
-    using global::Orleans.Async;
     using global::Orleans.CodeGeneration;
     using global::Orleans.Concurrency;
     using global::Orleans.Runtime;
@@ -23,10 +22,12 @@ namespace OrleansGeneratedCode
 
         public void Populate(Orleans.Metadata.GrainClassFeature feature)
         {
-            feature.Classes.Add(new Orleans.Metadata.GrainClassMetadata(typeof(global::OrleansDashboard.Metrics.Grains.SiloGrain)));
+            feature.Classes.Add(new Orleans.Metadata.GrainClassMetadata(typeof(global::OrleansDashboard.SiloGrain)));
             feature.Classes.Add(new Orleans.Metadata.GrainClassMetadata(typeof(global::OrleansDashboard.DashboardGrain)));
             feature.Classes.Add(new Orleans.Metadata.GrainClassMetadata(typeof(global::OrleansDashboard.DashboardRemindersGrain)));
         }
+
+        public void Populate(Orleans.Serialization.SerializerFeature feature) => new OrleansCodeGenb39fd5146eFeaturePopulator().Populate(feature);
     }
 }
 #pragma warning restore 162

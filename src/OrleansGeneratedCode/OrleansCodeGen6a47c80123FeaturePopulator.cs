@@ -27,6 +27,11 @@ namespace OrleansGeneratedCode
     [GeneratedCode("OrleansCodeGen", "2.0.0.0")]
     internal sealed partial class OrleansCodeGen6a47c80123FeaturePopulator : IFeaturePopulator<GrainInterfaceFeature>, IFeaturePopulator<GrainClassFeature>, IFeaturePopulator<SerializerFeature>
     {
+        public void Populate(GrainInterfaceFeature feature) => new OrleansCodeGenb39fd5146eFeaturePopulator().Populate(feature);
+
+        public void Populate(GrainClassFeature feature) => new OrleansCodeGenb39fd5146eFeaturePopulator().Populate(feature);
+
+        public void Populate(SerializerFeature feature) => new OrleansCodeGenb39fd5146eFeaturePopulator().Populate(feature);
     }
 }
 #pragma warning restore 162

@@ -1,3 +1,4 @@
+[assembly: global::Orleans.Metadata.FeaturePopulatorAttribute(typeof(OrleansGeneratedCode.OrleansCodeGenb39fd5146eFeaturePopulator))]
 namespace OrleansGeneratedCode {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Orleans-CodeGenerator", "2.0.0.0")]
     internal sealed class @OrleansCodeGenb39fd5146eFeaturePopulator : global::Orleans.Metadata.IFeaturePopulator<global::Orleans.Metadata.GrainInterfaceFeature>, global::Orleans.Metadata.IFeaturePopulator<global::Orleans.Metadata.GrainClassFeature>, global::Orleans.Metadata.IFeaturePopulator<global::Orleans.Serialization.SerializerFeature> {
@@ -44,10 +45,10 @@ namespace OrleansGeneratedCode {
             // Statistic counters, trace entries, server details and the counter aggregates are the
             // values that travel between servers to build the console's views. If one of their
             // shapes changes, its paired serializer must change with it.
-            feature.AddSerializerType(typeof (global::OrleansDashboard.SimpleGrainStatisticCounter), typeof (global::OrleansGeneratedCode75B6E6CB.OrleansCodeGenOrleansDashboard_SimpleGrainStatisticCounterSerializer));
-            feature.AddSerializerType(typeof (global::OrleansDashboard.GrainTraceEntry), typeof (global::OrleansGeneratedCode75B6E6CB.OrleansCodeGenOrleansDashboard_GrainTraceEntrySerializer));
-            feature.AddSerializerType(typeof (global::OrleansDashboard.SiloDetails), typeof (global::OrleansGeneratedCode75B6E6CB.OrleansCodeGenOrleansDashboard_SiloDetailsSerializer));
-            feature.AddSerializerType(typeof (global::OrleansDashboard.DashboardCounters), typeof (global::OrleansGeneratedCode75B6E6CB.OrleansCodeGenOrleansDashboard_DashboardCountersSerializer));
+            feature.AddSerializerType(typeof (global::OrleansDashboard.SimpleGrainStatisticCounter), typeof (global::OrleansGeneratedCode426337A0.OrleansCodeGenOrleansDashboard_SimpleGrainStatisticCounterSerializer));
+            feature.AddSerializerType(typeof (global::OrleansDashboard.GrainTraceEntry), typeof (global::OrleansGeneratedCode426337A0.OrleansCodeGenOrleansDashboard_GrainTraceEntrySerializer));
+            feature.AddSerializerType(typeof (global::OrleansDashboard.SiloDetails), typeof (global::OrleansGeneratedCode426337A0.OrleansCodeGenOrleansDashboard_SiloDetailsSerializer));
+            feature.AddSerializerType(typeof (global::OrleansDashboard.DashboardCounters), typeof (global::OrleansGeneratedCode426337A0.OrleansCodeGenOrleansDashboard_DashboardCountersSerializer));
             // This type serves as a key made up of a grain and a server. Its serializer must keep
             // every field the key is built from, or keys read on another server will not match the
             // ones written.
@@ -55,14 +56,14 @@ namespace OrleansGeneratedCode {
             feature.AddSerializerType(typeof (global::OrleansDashboard.AggregatedGrainTotals), typeof (global::OrleansGeneratedCode75B6E6CB.OrleansCodeGenOrleansDashboard_AggregatedGrainTotalsSerializer));
             // The reminder info and reminder response types carry the reminders grain's results
             // back to whoever called it.
-            feature.AddSerializerType(typeof (global::OrleansDashboard.ReminderInfo), typeof (global::OrleansGeneratedCode75B6E6CB.OrleansCodeGenOrleansDashboard_ReminderInfoSerializer));
+            feature.AddSerializerType(typeof (global::OrleansDashboard.ReminderInfo), typeof (global::OrleansGeneratedCode426337A0.OrleansCodeGenOrleansDashboard_ReminderInfoSerializer));
             feature.AddSerializerType(typeof (global::OrleansDashboard.DashboardMiddleware), typeof (global::OrleansGeneratedCode75B6E6CB.OrleansCodeGenOrleansDashboard_DashboardMiddlewareSerializer));
             feature.AddSerializerType(typeof (global::OrleansDashboard.DashboardOptions), typeof (global::OrleansGeneratedCode75B6E6CB.OrleansCodeGenOrleansDashboard_DashboardOptionsSerializer));
             // Types such as middleware, options, dispatchers and providers are registered here in
             // the same way as the plain data types. The runtime takes each one through this pair
             // regardless of its kind.
             feature.AddSerializerType(typeof (global::OrleansDashboard.GrainProfiler), typeof (global::OrleansGeneratedCode75B6E6CB.OrleansCodeGenOrleansDashboard_GrainProfilerSerializer));
-            feature.AddSerializerType(typeof (global::OrleansDashboard.ReminderResponse), typeof (global::OrleansGeneratedCode75B6E6CB.OrleansCodeGenOrleansDashboard_ReminderResponseSerializer));
+            feature.AddSerializerType(typeof (global::OrleansDashboard.ReminderResponse), typeof (global::OrleansGeneratedCode426337A0.OrleansCodeGenOrleansDashboard_ReminderResponseSerializer));
             feature.AddSerializerType(typeof (global::OrleansDashboard.SiloStatusOracleSiloDetailsProvider), typeof (global::OrleansGeneratedCode75B6E6CB.OrleansCodeGenOrleansDashboard_SiloStatusOracleSiloDetailsProviderSerializer));
             feature.AddSerializerType(typeof (global::OrleansDashboard.MembershipTableSiloDetailsProvider), typeof (global::OrleansGeneratedCode75B6E6CB.OrleansCodeGenOrleansDashboard_MembershipTableSiloDetailsProviderSerializer));
             feature.AddSerializerType(typeof (global::OrleansDashboard.SiloDispatcher), typeof (global::OrleansGeneratedCode75B6E6CB.OrleansCodeGenOrleansDashboard_SiloDispatcherSerializer));

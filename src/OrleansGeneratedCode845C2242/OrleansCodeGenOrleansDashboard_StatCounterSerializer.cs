@@ -1,6 +1,5 @@
-namespace OrleansGeneratedCode845C2242
+namespace OrleansGeneratedCode426337A0
 {
-    using global::Orleans.Async;
     using global::Orleans;
     
 

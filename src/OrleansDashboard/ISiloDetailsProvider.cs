@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace OrleansDashboard
+{
+    public interface ISiloDetailsProvider
+    {
+        Task<SiloDetails[]> GetSiloDetails();
+    }
+}
