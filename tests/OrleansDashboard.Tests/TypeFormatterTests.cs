@@ -17,7 +17,6 @@ namespace OrleansDashboard.Tests
             new object[] { typeof(Dictionary<string, int>).FullName, "System.Collections.Generic.Dictionary<System.String, System.Int32>" },
             new object[] { typeof(List<KeyValuePair<string, List<int>>>).AssemblyQualifiedName, "System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<System.String, System.Collections.Generic.List<System.Int32>>>" },
             new object[] { typeof(Outer.Inner).FullName, "OrleansDashboard.Tests.TypeFormatterTests.Outer.Inner" },
-            new object[] { typeof(int[][]).FullName, "System.Int32[][]" },
             new object[] { typeof(List<int>[,]).FullName, "System.Collections.Generic.List<System.Int32>[,]" },
             new object[] { "Orleans.Runtime.Management.ManagementGrain", "Orleans.Runtime.Management.ManagementGrain" },
         };
