@@ -4,11 +4,11 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using Orleans;
 
-namespace OrleansDashboard
+namespace OrleansDashboard.Controller
 {
     /// <summary>
-    /// Passed between cluster nodes by the registered serializer, which copies only the six public
-    /// properties below; the private text map is neither copied nor written to the stream.
+    /// The controller's own shape of the counters, with the hosts as a map; the one that is passed
+    /// between cluster nodes is OrleansDashboard.DashboardCounters.
     /// </summary>
     [Serializable]
     class DashboardCounters
@@ -23,19 +23,12 @@ namespace OrleansDashboard
         public Dictionary<string, string> Hosts { get; set; }
         public SimpleGrainStatisticCounter[] SimpleGrainStats { get; set; }
         public int TotalActivationCount { get; set; }
-        /// <summary>
-        /// The copier assigns this queue by reference, so a copy shares the same history with its
-        /// source.
-        /// </summary>
         public Queue<int> TotalActivationCountHistory { get; set; }
         public int TotalActiveHostCount { get; set; }
         public Queue<int> TotalActiveHostCountHistory { get; set; }
 
     }
 
-    /// <summary>
-    /// Fields are written and read in declaration order, so reordering breaks existing payloads.
-    /// </summary>
     [Serializable]
     class SimpleGrainStatisticCounter
     {

@@ -35,7 +35,7 @@ namespace OrleansDashboard
         public static void Serializer(System.Object untypedInput, Orleans.Serialization.BinaryTokenStreamWriter stream, System.Type expected)
         {
             var input = (global::OrleansDashboard.DashboardCounters) untypedInput;
-            Orleans.Serialization.SerializationManager.SerializeInner(input.Hosts, stream, typeof (global::System.Collections.Generic.Dictionary<System.String, System.String>));
+            Orleans.Serialization.SerializationManager.SerializeInner(input.Hosts, stream, typeof (global::OrleansDashboard.SiloDetails[]));
             Orleans.Serialization.SerializationManager.SerializeInner(input.SimpleGrainStats, stream, typeof (global::OrleansDashboard.SimpleGrainStatisticCounter[]));
             Orleans.Serialization.SerializationManager.SerializeInner(input.TotalActivationCount, stream, typeof (System.Int32));
             Orleans.Serialization.SerializationManager.SerializeInner(input.TotalActivationCountHistory, stream, typeof (global::System.Collections.Generic.Queue<System.Int32>));
@@ -48,7 +48,7 @@ namespace OrleansDashboard
         {
             var result = new global::OrleansDashboard.DashboardCounters();
             Orleans.Serialization.DeserializationContext.Current.RecordObject(result);
-            result.Hosts = (global::System.Collections.Generic.Dictionary<System.String, System.String>) Orleans.Serialization.SerializationManager.DeserializeInner(typeof (global::System.Collections.Generic.Dictionary<System.String, System.String>), stream);
+            result.Hosts = (global::OrleansDashboard.SiloDetails[]) Orleans.Serialization.SerializationManager.DeserializeInner(typeof (global::OrleansDashboard.SiloDetails[]), stream);
             result.SimpleGrainStats = (global::OrleansDashboard.SimpleGrainStatisticCounter[]) Orleans.Serialization.SerializationManager.DeserializeInner(typeof (global::OrleansDashboard.SimpleGrainStatisticCounter[]), stream);
             result.TotalActivationCount = (System.Int32) Orleans.Serialization.SerializationManager.DeserializeInner(typeof (System.Int32), stream);
             result.TotalActivationCountHistory = (global::System.Collections.Generic.Queue<System.Int32>) Orleans.Serialization.SerializationManager.DeserializeInner(typeof (global::System.Collections.Generic.Queue<System.Int32>), stream);
